@@ -19,8 +19,7 @@ namespace MzDataAccessFactory
         {
             // Each listed type returns the one shared Database held by that product's context
             // Instance, so repeated calls give the same object.
-            Database.DatabaseTypes type = databaseType;
-            switch (type)
+            switch (databaseType)
             {
                 case Database.DatabaseTypes.Oracle:
                     return OracleDatabaseContext.Instance.Database;
